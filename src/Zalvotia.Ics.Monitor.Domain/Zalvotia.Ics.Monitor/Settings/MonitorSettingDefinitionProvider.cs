@@ -1,4 +1,3 @@
-using Volo.Abp.Localization;
 using Volo.Abp.Settings;
 
 namespace Zalvotia.Ics.Monitor.Settings

@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.Monitor.Emuns;
+
+public enum MonitorCameraType
+{
+    Normal = 0,
+    Ptz = 1
+}
