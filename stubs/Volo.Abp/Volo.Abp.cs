@@ -1,5 +1,4 @@
-// Stand-in for the ABP Framework (Volo.Abp.*), which no package source here serves:
-// only the types and members that this module's code uses.
+// Stand-in for the ABP Framework (Volo.Abp.*), which no package source here serves: only what this module uses.
 using System;
 
 namespace Volo.Abp.Modularity
@@ -44,6 +43,7 @@ namespace Volo.Abp.Domain.Repositories
 {
     public interface IRepository<TEntity, TKey>
     {
+        System.Threading.Tasks.Task<TEntity> InsertAsync(TEntity entity);
     }
 }
 
