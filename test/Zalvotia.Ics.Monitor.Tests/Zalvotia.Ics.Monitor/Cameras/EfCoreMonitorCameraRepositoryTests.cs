@@ -47,9 +47,9 @@ public class EfCoreMonitorCameraRepositoryTests : IDisposable
     [Fact]
     public async Task Lists_the_cameras_of_a_server()
     {
-        Guid group = Guid.NewGuid(), server = Guid.NewGuid(), other = Guid.NewGuid();
+        Guid group = Guid.NewGuid(), server = Guid.NewGuid();
         await InsertAsync(group, server);
-        await InsertAsync(group, other);
+        await InsertAsync(group, Guid.NewGuid());
         await InsertAsync(Guid.NewGuid(), server);
 
         var cameras = await _repository.GetListByServerIdAsync(server);
