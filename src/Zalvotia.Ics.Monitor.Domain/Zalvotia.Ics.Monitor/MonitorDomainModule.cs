@@ -1,4 +1,3 @@
-using Zalvotia.Ics.Monitor;
 using Volo.Abp.Domain;
 using Volo.Abp.Modularity;
 
